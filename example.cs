@@ -1,0 +1,5 @@
+#:project src
+using System.Runtime.CompilerServices;
+
+RuntimeHelpers.RunClassConstructor(typeof(Velnofen.Droid.Resource).TypeHandle);
+RuntimeHelpers.RunClassConstructor(typeof(Velnofen.Droid.Resource.Style).TypeHandle);
